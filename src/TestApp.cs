@@ -204,13 +204,13 @@ namespace OposTestApp
         private void btnSetTopLogo_Click(object sender, EventArgs e)
         {
             // The whole text box, including any escape sequences, becomes the logo data. The
-            // location argument 0 is used here for the top logo and 1 for the bottom.
-            LogOnError(printer.SetLogo(0, tbPrint.Text), "set top logo");
+            // location argument is 1 for the top logo and 2 for the bottom.
+            LogOnError(printer.SetLogo(1, tbPrint.Text), "set top logo");
         }
 
         private void btnSetBottomLogo_Click(object sender, EventArgs e)
         {
-            LogOnError(printer.SetLogo(1, tbPrint.Text), "set bottom logo");
+            LogOnError(printer.SetLogo(2, tbPrint.Text), "set bottom logo");
         }
 
         private void btnCutPaper_Click(object sender, EventArgs e)

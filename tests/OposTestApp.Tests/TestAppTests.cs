@@ -199,7 +199,7 @@ namespace OposTestApp.Tests
             Ready("Logo");
             Click("btnSetTopLogo", "btnSetBottomLogo");
             Assert.Equal(NL + "Ok: set top logo" + NL + "Ok: set bottom logo", Logged);
-            Assert.Equal("SetLogo(0, \"Logo\")" + NL + "SetLogo(1, \"Logo\")" + NL, printed.ToString());
+            Assert.Equal("SetLogo(1, \"Logo\")" + NL + "SetLogo(2, \"Logo\")" + NL, printed.ToString());
         }
 
         [Fact]
